@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[System.Serializable]
+public class DemoClickExplode : MonoBehaviour
+{
+	public void  Main (){}
+}
