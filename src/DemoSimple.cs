@@ -45,7 +45,7 @@ public class DemoSimple : MonoBehaviour
 			Activate(Exploder, true);
 			for(int i=0;i<DestroyableObjects.Length;i++){
 				if(DestroyableObjects[i])
-					Activate(DestroyableObjects[i].gameObject, true);
+					Activate(DestroyableObjects[i], true);
 			}
 		}
 	}

@@ -14,7 +14,6 @@ public class GameObject
 	public bool activeSelf = true;
 	public Transform transform = new Transform();
 	public MonoBehaviour script;
-	public GameObject gameObject => this;
 
 	public GameObject(){
 		all.Add(this);
